@@ -1,0 +1,53 @@
+namespace sync.My {
+    internal sealed partial class MyProject {
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        [global::Microsoft.VisualBasic.MyGroupCollection("System.Web.Services.Protocols.SoapHttpClientProtocol", "Create__Instance__", "Dispose__Instance__", "")]
+        internal sealed class MyWebServices {
+
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerHidden()]
+            public override bool Equals(object o) {
+                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
+            }
+
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.Diagnostics.DebuggerHidden()]
+            public override int GetHashCode() {
+                return base.GetHashCode();
+            }
+
+            [global::System.Diagnostics.DebuggerHidden()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            internal new global::System.Type GetType() {
+                return typeof(MyWebServices);
+            }
+
+            [global::System.Diagnostics.DebuggerHidden()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public override string ToString() {
+                return base.ToString();
+            }
+
+            [global::System.Diagnostics.DebuggerHidden()]
+            private static T Create__Instance__<T>(T instance) where T : new() {
+                if ((instance == null)) {
+                    return new T();
+                }
+                else {
+                    return instance;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerHidden()]
+            private void Dispose__Instance__<T>(ref T instance) {
+                instance = default(T);
+            }
+
+            [global::System.Diagnostics.DebuggerHidden()]
+            [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+            public MyWebServices() {
+            }
+        }
+    }
+}
