@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+
+namespace sync
+{
+    /// <summary>
+    /// The program's name and version
+    /// </summary>
+    public class AboutForm : Form
+    {
+        public AboutForm()
+        {
+            this.Text = "About";
+            Label label = new Label();
+            label.Text = Application.ProductName + "\r\nVersion " + Application.ProductVersion;
+            label.SetBounds(12, 12, 300, 40);
+            Button ok = new Button();
+            ok.Text = "OK";
+            ok.DialogResult = DialogResult.OK;
+            ok.SetBounds(233, 66, 75, 26);
+            this.Controls.Add(label);
+            this.Controls.Add(ok);
+            this.AcceptButton = ok;
+            this.CancelButton = ok;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new System.Drawing.Size(320, 100);
+        }
+    }
+}

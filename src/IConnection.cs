@@ -1,0 +1,17 @@
+namespace sync
+{
+    public interface IConnection
+    {
+        enum ConnectionType
+        {
+            Local,
+            Network,
+            Removable,
+            Mobile,
+            FTP,
+            SFTP,
+            Zip,
+            Server
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace sync.Tests
+{
+    /// <summary>
+    /// Answers the program's modal windows from a timer, while the code under test waits in them.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>
+        /// Runs act once on the first shown form that matches
+        /// </summary>
+        public static void When(Func<Form, bool> match, Action<Form> act)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.Visible && match(form))
+                    {
+                        timer.Stop();
+                        act(form);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public static void When<T>(Action<T> act) where T : Form
+        {
+            When(form => form is T, form => act((T)form));
+        }
+
+        /// <summary>
+        /// Answers the next message box, and keeps its caption and text
+        /// </summary>
+        public static void AnswerMessage(DialogResult answer, List<string> seen = null)
+        {
+            When(form => form.GetType().Name == "MessageBoxForm", form =>
+            {
+                seen?.Add(form.Text);
+                form.DialogResult = answer;
+            });
+        }
+
+        /// <summary>
+        /// Picks the user's personal folder in the next folder browser, as a user would: selects it and clicks OK
+        /// </summary>
+        public static void PickPersonalFolder()
+        {
+            When(form => Find<TreeView>(form) != null && form.GetType().Name == "DialogForm", form =>
+            {
+                TreeView tree = Find<TreeView>(form);
+                foreach (TreeNode node in tree.Nodes[0].Nodes)
+                {
+                    if (node.Text == "Personal")
+                        tree.SelectedNode = node;
+                }
+                foreach (Control control in form.Controls)
+                {
+                    if (control is Button && control.Text == "OK")
+                        ((Button)control).PerformClick();
+                }
+            });
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            foreach (Control control in parent.Controls)
+            {
+                T found = control as T ?? Find<T>(control);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A file path among the program's own files that no other test uses
+        /// </summary>
+        public static FileInfo NewProgramFile(string extension)
+        {
+            return GlobalMethods.GetFileInfo(Guid.NewGuid() + extension);
+        }
+    }
+}
