@@ -284,7 +284,6 @@ namespace sync
             {
                 ListViewItem item = this.TaskList.Items[i];
                 this.RefreshTaskItem(ref item, _tasks[i]);
-                this.TaskList.Items[i] = item;
             }
             _refreshing = false;
         }
@@ -434,7 +433,6 @@ namespace sync
                         int index = this.TaskList.SelectedIndices[0];
                         ListViewItem item = this.TaskList.Items[index];
                         this.RefreshTaskItem(ref item, newtask.Info);
-                        this.TaskList.Items[index] = item;
                         this.UpdateScheduler();
                     }
                 }
