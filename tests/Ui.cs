@@ -13,6 +13,19 @@ namespace sync.Tests
     /// </summary>
     static class Ui
     {
+        private static Exception failure;
+
+        /// <summary>
+        /// Rethrows what went wrong in a window's answer; the window was closed then
+        /// </summary>
+        public static void ThrowIfFailed()
+        {
+            Exception ex = failure;
+            failure = null;
+            if (ex != null)
+                throw new Exception("A window's answer failed", ex);
+        }
+
         /// <summary>
         /// Runs act once on the first shown form that matches
         /// </summary>
@@ -27,7 +40,15 @@ namespace sync.Tests
                     if (form.Visible && match(form))
                     {
                         timer.Stop();
-                        act(form);
+                        try
+                        {
+                            act(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = ex;
+                            form.Close();
+                        }
                         return;
                     }
                 }
