@@ -11,7 +11,7 @@ namespace sync
         {
             this.Text = "About";
             Label label = new Label();
-            label.Text = Application.ProductName + "\r\nVersion " + Application.ProductVersion;
+            label.Text = My.MyProject.Application.Info.ProductName + "\r\nVersion " + My.MyProject.Application.Info.Version;
             label.SetBounds(12, 12, 300, 40);
             Button ok = new Button();
             ok.Text = "OK";
