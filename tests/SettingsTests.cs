@@ -32,15 +32,8 @@ namespace sync.Tests
         [Fact]
         public void ScheduleTaskKeepsTheScheduleWithTheTask()
         {
-            TaskList tasks = new TaskList { new TaskInfo { Name = "task", Target = new ConnectionInfo() } };
-            FileInfo list = Ui.NewProgramFile(".lst");
-            object obj = tasks;
-            Serializer.write(list.FullName, ref obj);
-            TaskPanel panel = new TaskPanel();
-            Form form = new Form();
-            form.Controls.Add(panel);
-            form.Show();
-            panel.SetTasks(list);
+            FileInfo list = Ui.ListOf(new TaskInfo { Name = "task", Target = new ConnectionInfo() });
+            TaskPanel panel = Ui.Panel(list);
             DateTime start = new DateTime(2027, 1, 4, 7, 30, 0);
 
             Ui.When<ScheduleForm>(schedule =>

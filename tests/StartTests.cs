@@ -14,13 +14,7 @@ namespace sync.Tests
 
         private static FileInfo TaskListWith(params string[] names)
         {
-            TaskList tasks = new TaskList();
-            foreach (string name in names)
-                tasks.Add(new TaskInfo { Name = name, Target = new ConnectionInfo() });
-            FileInfo file = Ui.NewProgramFile(".lst");
-            object obj = tasks;
-            Serializer.write(file.FullName, ref obj);
-            return file;
+            return Ui.ListOf(System.Array.ConvertAll(names, name => new TaskInfo { Name = name, Target = new ConnectionInfo() }));
         }
 
         private static void WriteConfig(Config config)

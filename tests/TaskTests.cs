@@ -30,16 +30,8 @@ namespace sync.Tests
             zip.EndTime = new DateTime(2026, 3, 1, 10, 5, 0);
             zip.LeftFiles = 3;
             zip.RightFolders = 4;
-            TaskList tasks = new TaskList { mirror, zip };
-            list = Ui.NewProgramFile(".lst");
-            object obj = tasks;
-            Serializer.write(list.FullName, ref obj);
-            TaskPanel panel = new TaskPanel();
-            Form form = new Form();
-            form.Controls.Add(panel);
-            form.Show();
-            panel.SetTasks(list);
-            return panel;
+            list = Ui.ListOf(mirror, zip);
+            return Ui.Panel(list);
         }
 
         private static TaskList Saved(FileInfo list)

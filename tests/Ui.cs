@@ -106,6 +106,32 @@ namespace sync.Tests
         }
 
         /// <summary>
+        /// A new task list file among the program's own files, holding the given tasks
+        /// </summary>
+        public static FileInfo ListOf(params TaskInfo[] tasks)
+        {
+            TaskList list = new TaskList();
+            list.AddRange(tasks);
+            FileInfo file = NewProgramFile(".lst");
+            object obj = list;
+            Serializer.write(file.FullName, ref obj);
+            return file;
+        }
+
+        /// <summary>
+        /// A shown task panel that opened the list, as the main window joins it
+        /// </summary>
+        public static TaskPanel Panel(FileInfo list)
+        {
+            TaskPanel panel = new TaskPanel();
+            Form form = new Form();
+            form.Controls.Add(panel);
+            form.Show();
+            panel.SetTasks(list);
+            return panel;
+        }
+
+        /// <summary>
         /// A file path among the program's own files that no other test uses
         /// </summary>
         public static FileInfo NewProgramFile(string extension)

@@ -7,26 +7,6 @@ namespace sync.Tests
 {
     public class WizardTests
     {
-        private static TaskPanel Panel(FileInfo list)
-        {
-            TaskPanel panel = new TaskPanel();
-            Form form = new Form();
-            form.Controls.Add(panel);
-            form.Show();
-            panel.SetTasks(list);
-            return panel;
-        }
-
-        private static FileInfo ListOf(params TaskInfo[] tasks)
-        {
-            TaskList list = new TaskList();
-            list.AddRange(tasks);
-            FileInfo file = Ui.NewProgramFile(".lst");
-            object obj = list;
-            Serializer.write(file.FullName, ref obj);
-            return file;
-        }
-
         /// <summary>
         /// Clicks Next and notes the page that the wizard shows then
         /// </summary>
@@ -44,8 +24,8 @@ namespace sync.Tests
         [Fact]
         public void NewSyncTaskFromAStandardFolder()
         {
-            FileInfo list = ListOf();
-            TaskPanel panel = Panel(list);
+            FileInfo list = Ui.ListOf();
+            TaskPanel panel = Ui.Panel(list);
             List<string> pages = new List<string>();
             string name = null;
             Ui.When<Wizard>(wizard =>
@@ -74,14 +54,14 @@ namespace sync.Tests
             Assert.Equal(new[] { home.Substring(1).Replace('/', '\\') + "\\" }, task[0].Include);
             Assert.Equal(home, task.Target.Root);
             Assert.Equal(task.TaskFile, GlobalMethods.GetFileInfo(task.TaskID + ".tsk").FullName);
-            Assert.Equal(1, Panel(list).TaskCount());
+            Assert.Equal(1, Ui.Panel(list).TaskCount());
         }
 
         [Fact]
         public void NewBackupTaskTakesItsTargetFromTheFolderTree()
         {
-            FileInfo list = ListOf();
-            TaskPanel panel = Panel(list);
+            FileInfo list = Ui.ListOf();
+            TaskPanel panel = Ui.Panel(list);
             List<string> pages = new List<string>();
             string target = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             bool updateCleared = false;
@@ -107,14 +87,14 @@ namespace sync.Tests
             TaskInfo task = Only(list);
             Assert.Equal(TaskInfo.TaskMethod.BackupIncremental, task.MethodType);
             Assert.Equal(target, task.Target.Root);
-            Assert.True(Panel(list).BackupTaskSelected());
+            Assert.True(Ui.Panel(list).BackupTaskSelected());
         }
 
         [Fact]
         public void AnEmptyNameOrAMissingSourceOrTargetIsRefusedAndCancelAddsNothing()
         {
-            FileInfo list = ListOf();
-            TaskPanel panel = Panel(list);
+            FileInfo list = Ui.ListOf();
+            TaskPanel panel = Ui.Panel(list);
             List<string> pages = new List<string>();
             List<string> messages = new List<string>();
             Ui.When<Wizard>(wizard =>
@@ -148,8 +128,8 @@ namespace sync.Tests
         [Fact]
         public void AFourthTaskIsRefusedInTheFreeVersion()
         {
-            FileInfo list = ListOf(new TaskInfo { Target = new ConnectionInfo() }, new TaskInfo { Target = new ConnectionInfo() }, new TaskInfo { Target = new ConnectionInfo() });
-            TaskPanel panel = Panel(list);
+            FileInfo list = Ui.ListOf(new TaskInfo { Target = new ConnectionInfo() }, new TaskInfo { Target = new ConnectionInfo() }, new TaskInfo { Target = new ConnectionInfo() });
+            TaskPanel panel = Ui.Panel(list);
             List<string> messages = new List<string>();
             Ui.AnswerMessage(DialogResult.OK, messages);
             panel.AddTask();
@@ -171,8 +151,8 @@ namespace sync.Tests
             task.TaskFile = taskfile.FullName;
             task.LogFile = logfile.FullName;
             string id = task.TaskID;
-            FileInfo list = ListOf(task);
-            TaskPanel panel = Panel(list);
+            FileInfo list = Ui.ListOf(task);
+            TaskPanel panel = Ui.Panel(list);
 
             List<string> pages = new List<string>();
             Ui.When<Wizard>(wizard =>
