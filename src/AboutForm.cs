@@ -21,11 +21,7 @@ namespace sync
             this.Controls.Add(ok);
             this.AcceptButton = ok;
             this.CancelButton = ok;
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.ClientSize = new System.Drawing.Size(320, 100);
+            DialogButtons.Setup(this, 320, 100);
         }
     }
 }

@@ -25,13 +25,21 @@ namespace sync
             form.Controls.Add(cancel);
             form.AcceptButton = ok;
             form.CancelButton = cancel;
+            Setup(form, width, height);
+            return ok;
+        }
+
+        /// <summary>
+        /// A fixed dialog of the given client size, centred on its owner
+        /// </summary>
+        public static void Setup(Form form, int width, int height)
+        {
             form.FormBorderStyle = FormBorderStyle.FixedDialog;
             form.MaximizeBox = false;
             form.MinimizeBox = false;
             form.ShowInTaskbar = false;
             form.StartPosition = FormStartPosition.CenterParent;
             form.ClientSize = new System.Drawing.Size(width, height);
-            return ok;
         }
 
         /// <summary>
