@@ -258,6 +258,7 @@ namespace sync
             }
 
             //add tasks to display
+            this.TaskList.SelectedItems.Clear();
             _refreshing = true;
             // Clearing and re-adding rows raises selection events, which _refreshing suppresses.
             this.TaskList.Items.Clear();
@@ -501,10 +502,12 @@ namespace sync
                     {
                         file.Delete();
                     }
-                    // The entry is removed from _tasks before the row, because removing the row
-                    // changes SelectedIndices.
-                    _tasks.RemoveAt(this.TaskList.SelectedIndices[0]);
-                    this.TaskList.Items.RemoveAt(this.TaskList.SelectedIndices[0]);
+                    // The row is deselected before it goes, so that the selection change clears
+                    // the info boxes; its index is kept first.
+                    int index = this.TaskList.SelectedIndices[0];
+                    this.TaskList.Items[index].Selected = false;
+                    _tasks.RemoveAt(index);
+                    this.TaskList.Items.RemoveAt(index);
                     this.UpdateScheduler();
                 }
             }

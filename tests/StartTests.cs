@@ -77,6 +77,8 @@ namespace sync.Tests
             Assert.Equal(first.FullName, form.RecentMenuItem.DropDownItems[0].Text);
             form.RecentMenuItem.DropDownItems[0].PerformClick();
             Assert.Equal(1, form.TaskPanel1.TaskCount());
+            Assert.StartsWith("Task Name: first\r\n", form.TaskPanel1.TaskInfoBox.Text);
+            Assert.DoesNotContain("second", form.TaskPanel1.TaskInfoBox.Text);
             form.Close();
 
             Config saved = (Config)Serializer.read(ConfigFile.FullName);

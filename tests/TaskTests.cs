@@ -91,6 +91,8 @@ namespace sync.Tests
             FileInfo taskfile = Ui.NewProgramFile(".tsk");
             File.WriteAllText(taskfile.FullName, "");
             panel.GetSelectedTask().Info.TaskFile = taskfile.FullName;
+            string selected = null;
+            panel.SelectedChange += (id, backup) => selected = id;
 
             Ui.AnswerMessage(DialogResult.No);
             panel.RemoveTask();
@@ -101,6 +103,7 @@ namespace sync.Tests
             panel.RemoveTask();
             Assert.Equal(1, panel.TaskCount());
             Assert.False(File.Exists(taskfile.FullName));
+            Assert.Equal(new[] { "", "", "" }, new[] { selected, panel.TaskInfoBox.Text, panel.SyncInfoBox.Text });
             Assert.Equal("zip", Assert.Single(Saved(list)).Name);
         }
 
