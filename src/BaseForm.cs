@@ -72,8 +72,6 @@ namespace sync
                 this.Size = _config.LastSize;
                 this.WindowState = _config.LastWindowsState;
             }
-            if (_config.StartMinimized)
-                this.WindowState = FormWindowState.Minimized;
         }
 
         /// <summary>
@@ -83,6 +81,16 @@ namespace sync
         {
             base.OnLoad(e);
             this.OpenTaskList(_config.LastTaskList ?? GlobalMethods.GetFileInfo("tasks.lst").FullName);
+        }
+
+        /// <summary>
+        /// Minimises the window once it is shown, when the program starts minimised
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (_config.StartMinimized)
+                this.BeginInvoke(new Action(() => this.WindowState = FormWindowState.Minimized));
         }
 
         /// <summary>
