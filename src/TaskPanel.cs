@@ -247,8 +247,10 @@ namespace sync
                 }
                 catch (Exception ex)
                 {
-                    // A list file that cannot be read is treated as an empty list, and the next
-                    // SaveTaskList writes that empty list to the same path.
+                    // A list file that cannot be read is shown as an empty list and left as it is:
+                    // with no list file, SaveTaskList writes nothing over it.
+                    Interaction.MsgBox("The task list file could not be read. It is left as it is, and changes to this list are not saved to it.", MsgBoxStyle.Exclamation, "Invalid file");
+                    this._tasksfile = null;
                     this._tasks = new TaskList();
                 }
             }

@@ -59,6 +59,15 @@ namespace sync.Tests
             Assert.Contains("Backup Method: Compress source into a single ZIP file", panel.TaskInfoBox.Text);
             Assert.Contains("Origin: 3 files, 0 folders", panel.SyncInfoBox.Text);
             Assert.Contains("Target: 0 files, 4 folders", panel.SyncInfoBox.Text);
+
+            File.WriteAllText(list.FullName, "not a task list");
+            List<string> seen = new List<string>();
+            Ui.AnswerMessage(DialogResult.OK, seen);
+            panel.SetTasks(list);
+            Assert.Equal(new[] { "Invalid file" }, seen);
+            Assert.Equal(0, panel.TaskCount());
+            panel.SaveTaskList();
+            Assert.Equal("not a task list", File.ReadAllText(list.FullName));
         }
 
         [Fact]
