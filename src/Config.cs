@@ -354,10 +354,11 @@ namespace sync
                     }
                     catch
                     {
+                        Interaction.MsgBox("The file server setting could not be saved.", MsgBoxStyle.Exclamation, "File server");
+                        return;
                     }
                 }
-                // The server is told to refresh on every change, in both storage modes, even when
-                // the write above failed.
+                // The server is told to refresh on every saved change, in both storage modes.
                 this.refreshServer();
             }
 		}
