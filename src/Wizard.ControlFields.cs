@@ -8,7 +8,7 @@ namespace sync
 	public partial class Wizard : Form
 	{
 		/// <summary>
-		/// The fields behind the control properties of this file and of Wizard.2.cs.
+		/// The fields behind the control properties of this file and of Wizard.Controls.cs.
 		/// </summary>
 		private Button _ButtonCancel;
 		private Button _ButtonNext;
