@@ -42,8 +42,8 @@ namespace sync.My
         }
         
         private void MyApplication_UnhandledException(object sender, global::Microsoft.VisualBasic.ApplicationServices.UnhandledExceptionEventArgs e) {
-            ErrorHandler . HandleError ( e . Exception , "" ) ;
-            Microsoft.VisualBasic.Interaction.MsgBox("An unexpected error has occurred that has caused the application to close." + '\r' + '\n' + "Please notify the support team at support@vendor.example" + '\r' + '\n' + "Details: " + e.Exception.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Unexpected Error");
+            ErrorHandler.HandleError(e.Exception, "");
+            Microsoft.VisualBasic.Interaction.MsgBox("An unexpected error has occurred that has caused the application to close.\r\nPlease notify the support team at support@vendor.example\r\nDetails: " + e.Exception.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, "Unexpected Error");
             e.ExitApplication = true;
             global::Microsoft.VisualBasic.CompilerServices.ProjectData.EndApp();
         }
