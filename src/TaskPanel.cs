@@ -643,7 +643,6 @@ namespace sync
         {
             // Text is appended, not replaced, so the box must be empty on entry; the else branch
             // of TaskList_ItemSelectionChanged clears it.
-            TextBox TaskInfoBox = this.TaskInfoBox;
 
             // format task info box
 
@@ -824,7 +823,6 @@ namespace sync
                     TaskInfoBox.ScrollBars = ScrollBars.None;
                 }
             }
-            TaskInfoBox = null;
 
             //Info
             this.SyncInfoBox.Clear();
@@ -832,7 +830,6 @@ namespace sync
             // same default-date test as the list.
             if (DateTime.Compare(task.EndTime, new DateTime()) != 0)
             {
-                TextBox SyncInfoBox = this.SyncInfoBox;
                 SyncInfoBox.Text = "Start Time: " + task.StartTime + "\r\n";
                 SyncInfoBox.Text += "End Time: " + task.EndTime + "\r\n";
 
@@ -844,8 +841,6 @@ namespace sync
                 SyncInfoBox.Text += "After Sync\r\n";
                 SyncInfoBox.Text += "Origin: " + task.LeftFiles + " files, " + task.LeftFolders + " folders, " + task.LeftSize + " bytes.\r\n";
                 SyncInfoBox.Text += "Target: " + task.RightFiles + " files, " + task.RightFolders + " folders, " + task.RightSize + " bytes.";
-
-                SyncInfoBox = null;
             }
         }
 
