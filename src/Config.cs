@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime;
 using Microsoft.VisualBasic;
 using Microsoft.Win32;
 using System.Reflection;

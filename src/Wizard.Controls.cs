@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Security.AccessControl;
-using System.Security.Principal;
-using System.Timers;
 using System.Windows.Forms;
 using ExplorerTree;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 
 
