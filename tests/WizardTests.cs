@@ -172,6 +172,7 @@ namespace sync.Tests
             task = Only(list);
             Assert.Equal(new object[] { id, taskfile.FullName, logfile.FullName, "renamed", "*.tmp" }, new object[] { task.TaskID, task.TaskFile, task.LogFile, task.Name, Assert.Single(task.FileFilters) });
             Assert.Equal("renamed", panel.TaskList.Items[0].Text);
+            Assert.StartsWith("Task Name: renamed\r\n", panel.TaskInfoBox.Text);
             Assert.True(File.Exists(taskfile.FullName));
 
             Ui.When<Wizard>(wizard =>
