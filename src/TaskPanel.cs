@@ -436,10 +436,10 @@ namespace sync
                         int index = this.TaskList.SelectedIndices[0];
                         ListViewItem item = this.TaskList.Items[index];
                         this.RefreshTaskItem(ref item, newtask.Info);
-                        // The row is changed in place, which raises no selection event, so the
-                        // info boxes are filled again as selecting the row fills them.
-                        this.TaskInfoBox.Clear();
-                        this.TaskList_ItemSelectionChanged(this.TaskList, new ListViewItemSelectionChangedEventArgs(item, index, true));
+                        // The row is changed in place, which raises no selection event, so it is
+                        // selected again: the selection change clears the info boxes and fills them.
+                        item.Selected = false;
+                        item.Selected = true;
                         this.UpdateScheduler();
                     }
                 }
